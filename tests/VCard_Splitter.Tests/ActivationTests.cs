@@ -7,7 +7,6 @@ namespace VCard_Splitter.Tests
 {
     public class ActivationTests
     {
-        private Form1 mainForm;
         private ActivationForm activationForm;
         private string caption;
 
@@ -15,10 +14,10 @@ namespace VCard_Splitter.Tests
         // closes the message box that follows; then runs the remaining steps.
         private void Activate(string username, string userCode, params System.Func<bool>[] thenSteps)
         {
-            using (this.mainForm = new Form1())
+            using (Form1 mainForm = new Form1())
             {
-                this.mainForm.Show();
-                Modal.Run(() => Modal.Button(this.mainForm, "activationButton").PerformClick(),
+                mainForm.Show();
+                Modal.Run(() => Modal.Button(mainForm, "activationButton").PerformClick(),
                     new System.Func<bool>[]
                     {
                         () =>
@@ -30,7 +29,7 @@ namespace VCard_Splitter.Tests
                             this.activationForm.Controls.Find("textBox2", true)[0].Text = userCode;
                             return Modal.PostClick(this.activationForm, "button2");
                         },
-                        () => (this.caption = Modal.CloseMessageBox(this.mainForm, this.activationForm)) != null,
+                        () => (this.caption = Modal.CloseMessageBox(mainForm, this.activationForm)) != null,
                     }.Concat(thenSteps).ToArray());
             }
         }
