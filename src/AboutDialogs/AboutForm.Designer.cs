@@ -273,8 +273,8 @@ namespace AboutDialogs {
             // 
             // logoPictureBox
             // 
-            this.logoPictureBox.Image = global::VCard_Splitter.Properties.Resources.LoadBitmapSeven();
-            this.logoPictureBox.InitialImage = global::VCard_Splitter.Properties.Resources.LoadBitmapSeven();
+            this.logoPictureBox.Image = global::VCard_Splitter.Properties.Resources.LogoImage();
+            this.logoPictureBox.InitialImage = global::VCard_Splitter.Properties.Resources.LogoImage();
             this.logoPictureBox.Location = new System.Drawing.Point(15, 20);
             this.logoPictureBox.Name = StringResources.StringDecoder.JQ7lfji5Af(1424);
             this.logoPictureBox.Size = new System.Drawing.Size(124, 77);

@@ -24,26 +24,26 @@ namespace VCard_Splitter.Properties
             set { VCard_Splitter.Properties.Resources.resourceCulture = value; }
         }
 
-        internal static System.Drawing.Bitmap LoadBitmapOne() => (System.Drawing.Bitmap)VCard_Splitter.Properties.Resources.ResourceManagerInstance.GetObject("add_contact", VCard_Splitter.Properties.Resources.resourceCulture);
+        internal static System.Drawing.Bitmap AddContactImage() => (System.Drawing.Bitmap)VCard_Splitter.Properties.Resources.ResourceManagerInstance.GetObject("add_contact", VCard_Splitter.Properties.Resources.resourceCulture);
 
-        internal static System.Drawing.Bitmap LoadBitmapTwo() => (System.Drawing.Bitmap)VCard_Splitter.Properties.Resources.ResourceManagerInstance.GetObject("arrow_029_up_256x256_32", VCard_Splitter.Properties.Resources.resourceCulture);
+        internal static System.Drawing.Bitmap ArrowUpImage() => (System.Drawing.Bitmap)VCard_Splitter.Properties.Resources.ResourceManagerInstance.GetObject("arrow_029_up_256x256_32", VCard_Splitter.Properties.Resources.resourceCulture);
 
         internal static System.Drawing.Bitmap CancelIcon() => (System.Drawing.Bitmap)VCard_Splitter.Properties.Resources.ResourceManagerInstance.GetObject("Button_Close_icon", VCard_Splitter.Properties.Resources.resourceCulture);
 
-        internal static System.Drawing.Bitmap LoadBitmapFour() => (System.Drawing.Bitmap)VCard_Splitter.Properties.Resources.ResourceManagerInstance.GetObject("buy_now__t2", VCard_Splitter.Properties.Resources.resourceCulture);
+        internal static System.Drawing.Bitmap BuyNowImage() => (System.Drawing.Bitmap)VCard_Splitter.Properties.Resources.ResourceManagerInstance.GetObject("buy_now__t2", VCard_Splitter.Properties.Resources.resourceCulture);
 
-        internal static System.Drawing.Bitmap LoadBitmapFive() => (System.Drawing.Bitmap)VCard_Splitter.Properties.Resources.ResourceManagerInstance.GetObject("Done_48x48", VCard_Splitter.Properties.Resources.resourceCulture);
+        internal static System.Drawing.Bitmap DoneImage() => (System.Drawing.Bitmap)VCard_Splitter.Properties.Resources.ResourceManagerInstance.GetObject("Done_48x48", VCard_Splitter.Properties.Resources.resourceCulture);
 
         internal static System.Drawing.Bitmap ActivateIcon() => (System.Drawing.Bitmap)VCard_Splitter.Properties.Resources.ResourceManagerInstance.GetObject("Done_icon", VCard_Splitter.Properties.Resources.resourceCulture);
 
-        internal static System.Drawing.Bitmap LoadBitmapSeven() => (System.Drawing.Bitmap)VCard_Splitter.Properties.Resources.ResourceManagerInstance.GetObject("file_add", VCard_Splitter.Properties.Resources.resourceCulture);
+        internal static System.Drawing.Bitmap LogoImage() => (System.Drawing.Bitmap)VCard_Splitter.Properties.Resources.ResourceManagerInstance.GetObject("file_add", VCard_Splitter.Properties.Resources.resourceCulture);
 
-        internal static System.Drawing.Bitmap LoadBitmapEight() => (System.Drawing.Bitmap)VCard_Splitter.Properties.Resources.ResourceManagerInstance.GetObject("Forward_icon", VCard_Splitter.Properties.Resources.resourceCulture);
+        internal static System.Drawing.Bitmap ForwardIcon() => (System.Drawing.Bitmap)VCard_Splitter.Properties.Resources.ResourceManagerInstance.GetObject("Forward_icon", VCard_Splitter.Properties.Resources.resourceCulture);
 
         internal static System.Drawing.Bitmap BannerImage() => (System.Drawing.Bitmap)VCard_Splitter.Properties.Resources.ResourceManagerInstance.GetObject("fr4", VCard_Splitter.Properties.Resources.resourceCulture);
 
-        internal static System.Drawing.Bitmap LoadBitmapTen() => (System.Drawing.Bitmap)VCard_Splitter.Properties.Resources.ResourceManagerInstance.GetObject("More_icon", VCard_Splitter.Properties.Resources.resourceCulture);
+        internal static System.Drawing.Bitmap MoreIcon() => (System.Drawing.Bitmap)VCard_Splitter.Properties.Resources.ResourceManagerInstance.GetObject("More_icon", VCard_Splitter.Properties.Resources.resourceCulture);
 
-        internal static System.Drawing.Bitmap LoadBitmapEleven() => (System.Drawing.Bitmap)VCard_Splitter.Properties.Resources.ResourceManagerInstance.GetObject("save-as-icon", VCard_Splitter.Properties.Resources.resourceCulture);
+        internal static System.Drawing.Bitmap SaveAsIcon() => (System.Drawing.Bitmap)VCard_Splitter.Properties.Resources.ResourceManagerInstance.GetObject("save-as-icon", VCard_Splitter.Properties.Resources.resourceCulture);
     }
 }
