@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
 
 namespace AboutDialogs {
     partial class AboutForm : Form {
@@ -39,7 +38,6 @@ namespace AboutDialogs {
         private Label noticeLine2Label2;
         private Label noticeLine3Label2;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing) {
             if (disposing && (components != null)) {
                 components.Dispose();
@@ -47,7 +45,6 @@ namespace AboutDialogs {
             base.Dispose(disposing);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AboutForm));
             this.contactLabel = new System.Windows.Forms.Label();

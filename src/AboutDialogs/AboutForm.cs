@@ -1,14 +1,12 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 
 namespace AboutDialogs {
     partial class AboutForm : Form {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public AboutForm() {
             Placeholder.EmptyHelper.DoNothing();
             InitializeComponent();
@@ -18,7 +16,6 @@ namespace AboutDialogs {
             this.Text = String.Format(StringResources.StringDecoder.JQ7lfji5Af(1810), GetAssemblyTitle());
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public String GetAssemblyTitle() {
             Object[] attributes = Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(AssemblyTitleAttribute), false);
             if (attributes.Length > 0) {
@@ -32,12 +29,10 @@ namespace AboutDialogs {
             return System.IO.Path.GetFileNameWithoutExtension(Assembly.GetExecutingAssembly().CodeBase);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public String GetVersion() {
             return Assembly.GetExecutingAssembly().GetName().Version.ToString();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public String GetDescription() {
             Object[] attributes = Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(AssemblyDescriptionAttribute), false);
             // An absent attribute yields an empty string, so callers can show the value without a
@@ -48,7 +43,6 @@ namespace AboutDialogs {
             return ((AssemblyDescriptionAttribute)attributes[0]).Description;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public String GetProduct() {
             Object[] attributes = Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(AssemblyProductAttribute), false);
             if (attributes.Length == 0) {
@@ -57,7 +51,6 @@ namespace AboutDialogs {
             return ((AssemblyProductAttribute)attributes[0]).Product;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public String GetCopyright() {
             Object[] attributes = Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(AssemblyCopyrightAttribute), false);
             if (attributes.Length == 0) {
@@ -66,7 +59,6 @@ namespace AboutDialogs {
             return ((AssemblyCopyrightAttribute)attributes[0]).Copyright;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public String GetCompany() {
             Object[] attributes = Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(AssemblyCompanyAttribute), false);
             if (attributes.Length == 0) {
@@ -75,25 +67,21 @@ namespace AboutDialogs {
             return ((AssemblyCompanyAttribute)attributes[0]).Company;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void okButton_Click(object sender, EventArgs e) {
             Close();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void websiteLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
             // The same decoded string is this link label's text, so the label shows the target it
             // opens; Process.Start hands it to the shell's default handler.
             System.Diagnostics.Process.Start(StringResources.StringDecoder.JQ7lfji5Af(1196));
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void contactLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
             // Both contact link labels share this handler and open the same target.
             System.Diagnostics.Process.Start(StringResources.StringDecoder.JQ7lfji5Af(1496));
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void moreLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
             System.Diagnostics.Process.Start(StringResources.StringDecoder.JQ7lfji5Af(1832));
         }

@@ -5,7 +5,6 @@ namespace Startup
 {
     static class Program
     {
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [STAThread]
         static void Main()
         {
