@@ -8,7 +8,6 @@ using System.Reflection;
 namespace AboutDialogs {
     partial class AboutForm : Form {
         public AboutForm() {
-            Placeholder.EmptyHelper.DoNothing();
             InitializeComponent();
 
             // This runs after InitializeComponent, so it replaces the caption the designer set,
